@@ -385,7 +385,8 @@ namespace ScreenDataContracts
                 settings.ValidationType = ValidationType.Schema;
                 settings.ValidationEventHandler += new ValidationEventHandler(ValidationEventHandler);
 
-                XmlReader screenSchema = XmlReader.Create(filename, settings);
+                reader = XmlReader.Create(file, settings);
+                new XmlDocument().Load(reader);
 
                 return !isSchemaInvalid;
             }
@@ -443,7 +444,8 @@ namespace ScreenDataContracts
                 settings.ValidationType = ValidationType.Schema;
                 settings.ValidationEventHandler += new ValidationEventHandler(ValidationEventHandler);
 
-                XmlReader screenSchema = XmlReader.Create(filename, settings);
+                reader = XmlReader.Create(file, settings);
+                new XmlDocument().Load(reader);
 
                 return !isSchemaInvalid;
             }
@@ -501,7 +503,8 @@ namespace ScreenDataContracts
                 settings.ValidationType = ValidationType.Schema;
                 settings.ValidationEventHandler += new ValidationEventHandler(ValidationEventHandler);
 
-                XmlReader screenSchema = XmlReader.Create(filename, settings);
+                reader = XmlReader.Create(file, settings);
+                new XmlDocument().Load(reader);
 
                 return !isSchemaInvalid;
             }
