@@ -127,8 +127,8 @@ namespace ScreenDataContracts
         [DataMember(EmitDefaultValue = false, Order = 0)]
         public LineSettings Lines
         {
-            get { return t; }
-            set { t = value; }
+            get { return lines; }
+            set { lines = value; }
         }
         [DataMember(EmitDefaultValue = false, Order = 1)]
         public TrendFillType FillType;
@@ -142,7 +142,7 @@ namespace ScreenDataContracts
         [DataMember(EmitDefaultValue = false, Order = 4)]
         public String Transparency;
 
-        private LineSettings t;
+        private LineSettings lines;
     }
 
     [DataContract]
