@@ -140,7 +140,7 @@ namespace ScreenDataContracts
         [OnDeserialized]
         private void OnDeserialized(StreamingContext c)
         {
-            Font = new System.Drawing.Font(this.Name, (float)this.SizeInPoints, 
+            Font = new System.Drawing.Font(this.Name, this.SizeInPoints, 
                 this.Style, GraphicsUnit.Point, this.GdiCharSet);
         }
     }
@@ -238,7 +238,7 @@ namespace ScreenDataContracts
 
                 /// Try to load the schema as an embedded resource within the assembly
                 //
-                Assembly assembly = Assembly.LoadFrom(Path.Combine(fullFilename, "SMAScreenConverter.Library.dll"));
+                Assembly assembly = Assembly.LoadFrom(fileReferenced);
                 string name = "SMAScreenConverter.Resources.screen.xsd";
                 manifestStream = assembly.GetManifestResourceStream(name);
 
@@ -352,9 +352,7 @@ namespace ScreenDataContracts
 
                 XmlTextReader xmlReader = new XmlTextReader(memoryStream);
 
-                Screen scr = screenSerializer.ReadObject(xmlReader) as Screen;
-
-                return scr;
+                return screenSerializer.ReadObject(xmlReader) as Screen;
             }
             catch (Exception ex)
             {
@@ -415,8 +413,7 @@ namespace ScreenDataContracts
                     return null;
 
                 XmlSerializer xs = new XmlSerializer(typeof(Root));
-                Root rt = (Root)xs.Deserialize(sr);
-                return rt;
+                return (Root)xs.Deserialize(sr);
             }
             catch (Exception ex)
             {
@@ -474,8 +471,7 @@ namespace ScreenDataContracts
                     return null;
 
                 XmlSerializer xs = new XmlSerializer(typeof(alarm.Root));
-                alarm.Root rt = (alarm.Root)xs.Deserialize(sr);
-                return rt;
+                return (alarm.Root)xs.Deserialize(sr);
             }
             catch (Exception ex)
             {
@@ -533,8 +529,7 @@ namespace ScreenDataContracts
                     return null;
 
                 XmlSerializer xs = new XmlSerializer(typeof(driver.Root));
-                driver.Root rt = (driver.Root)xs.Deserialize(sr);
-                return rt;
+                return (driver.Root)xs.Deserialize(sr);
             }
             catch (Exception ex)
             {
